@@ -9,14 +9,14 @@ namespace Models.Attendance
     public class SearchAttendance
     {
         /// <summary>
-        /// The "hh" pattern is 12-hour with no AM/PM marker, so 14:00 and 02:00 render alike.
+        /// The "HH" pattern is the 24-hour clock, so 14:00 and 02:00 render apart.
         /// </summary>
-        [DisplayFormat(ApplyFormatInEditMode = true, DataFormatString = "{0:MM/dd/yyyy hh:mm:ss}")]
+        [DisplayFormat(ApplyFormatInEditMode = true, DataFormatString = "{0:MM/dd/yyyy HH:mm:ss}")]
         public DateTime? SrchFromDate { get; set; }
 
         public string SrchFromDateH { get; set; }
 
-        [DisplayFormat(ApplyFormatInEditMode = true, DataFormatString = "{0:MM/dd/yyyy hh:mm:ss}")]
+        [DisplayFormat(ApplyFormatInEditMode = true, DataFormatString = "{0:MM/dd/yyyy HH:mm:ss}")]
         public DateTime? SrchToDate { get; set; }
 
         public string SrchToDateH { get; set; }
