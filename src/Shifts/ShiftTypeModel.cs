@@ -28,10 +28,7 @@ namespace Models.Attendance.Shifts
         [MaxLength(250, ErrorMessageResourceType = typeof(ShiftsRes), ErrorMessageResourceName = "Arabic_NameExceededMaxLength")]
         public string Arabic_Name { get; set; }
 
-        /// <summary>
-        /// This property reuses the Arabic name label, so it shows with that caption on screen.
-        /// </summary>
-        [Display(ResourceType = typeof(ShiftsRes), Name = "Arabic_NameLabel")]
+        [Display(ResourceType = typeof(ShiftsRes), Name = "ShiftTimeTypeLabel")]
         public int ShiftTimeType { get; set; }
 
         [Display(ResourceType = typeof(ShiftsRes), Name = "ShiftColorLabel")]

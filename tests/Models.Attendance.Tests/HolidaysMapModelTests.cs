@@ -1,5 +1,6 @@
 namespace Models.Attendance.Tests
 {
+    using Models.Attendance.Resources;
     using Models.Base;
     using Models.Base.Resources;
     using Xunit;
@@ -29,6 +30,19 @@ namespace Models.Attendance.Tests
             holiday.ToDateHijri = "31/01/1445";
             Assert.Equal(ValidationMessageRes.MsgInvalidHijriDateFormat, ModelValidation.MessageFor(holiday, "ToDateHijri"));
             Assert.Single(ModelValidation.Validate(holiday));
+        }
+
+        [Fact]
+        public void HolidayNamesAreRequiredAndAtMost250Characters()
+        {
+            var holiday = NewHoliday();
+            holiday.Name = string.Empty;
+            holiday.Arabic_Name = string.Empty;
+            Assert.Equal("يجب ادخال الاسم باللغة الإنجليزية", ModelValidation.MessageFor(holiday, "Name"));
+            Assert.Equal(HolidaysMapRes.Arabic_NameRequired, ModelValidation.MessageFor(holiday, "Arabic_Name"));
+
+            holiday.Arabic_Name = new string('ع', 251);
+            Assert.Equal(HolidaysMapRes.Arabic_NameExceededMaxLength, ModelValidation.MessageFor(holiday, "Arabic_Name"));
         }
 
         [Theory]
