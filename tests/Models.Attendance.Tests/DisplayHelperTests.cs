@@ -42,13 +42,19 @@ namespace Models.Attendance.Tests
             Assert.Equal("الجمعة", punch.DayNameAr);
         }
 
-        [Fact]
-        public void SearchAttendanceShowsDatesOnTheTwentyFourHourClock()
+        [Theory]
+        [InlineData("SrchFromDate")]
+        [InlineData("SrchToDate")]
+        public void SearchAttendanceEditsAfternoonDatesOnTheTwentyFourHourClock(string property)
         {
-            var format = (DisplayFormatAttribute)Attribute.GetCustomAttribute(typeof(SearchAttendance).GetProperty("SrchToDate"), typeof(DisplayFormatAttribute));
-            var search = new SearchAttendance { SrchToDate = new DateTime(2024, 3, 15, 14, 5, 0) };
+            var format = (DisplayFormatAttribute)Attribute.GetCustomAttribute(typeof(SearchAttendance).GetProperty(property), typeof(DisplayFormatAttribute));
+            var afternoon = new DateTime(2024, 3, 15, 14, 5, 0);
+            var shown = string.Format(CultureInfo.InvariantCulture, format.DataFormatString, afternoon);
+            var pattern = format.DataFormatString.Substring(3, format.DataFormatString.Length - 4);
 
-            Assert.Equal("03/15/2024 14:05:00", string.Format(CultureInfo.InvariantCulture, format.DataFormatString, search.SrchToDate));
+            Assert.True(format.ApplyFormatInEditMode);
+            Assert.Equal("03/15/2024 14:05:00", shown);
+            Assert.Equal(afternoon, DateTime.ParseExact(shown, pattern, CultureInfo.InvariantCulture));
         }
     }
 }
