@@ -80,40 +80,40 @@ namespace Models.Attendance
         {
             get
             {
-                var mathod = string.Empty;
+                var dayName = string.Empty;
                 // All seven days are covered, so the empty-string start value is never returned.
                 switch (MyDate.GetValueOrDefault().DayOfWeek)
                 {
                     case System.DayOfWeek.Saturday:
-                        mathod = "السبت";
+                        dayName = "السبت";
                         break;
 
                     case System.DayOfWeek.Sunday:
-                        mathod = "الأحد";
+                        dayName = "الأحد";
                         break;
 
                     case System.DayOfWeek.Monday:
-                        mathod = "الاثنين";
+                        dayName = "الاثنين";
                         break;
 
                     case System.DayOfWeek.Tuesday:
-                        mathod = "الثلاثاء";
+                        dayName = "الثلاثاء";
                         break;
 
                     case System.DayOfWeek.Wednesday:
-                        mathod = "الاربعاء";
+                        dayName = "الاربعاء";
                         break;
 
                     case System.DayOfWeek.Thursday:
-                        mathod = "الخميس";
+                        dayName = "الخميس";
                         break;
 
                     case System.DayOfWeek.Friday:
-                        mathod = "الجمعة";
+                        dayName = "الجمعة";
                         break;
                 }
 
-                return mathod;
+                return dayName;
             }
         }
     }
